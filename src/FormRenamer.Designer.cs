@@ -24,6 +24,8 @@ namespace GartaTo
             System.Windows.Forms.TreeNode treeNode4 = new System.Windows.Forms.TreeNode("Not Found");
             System.Windows.Forms.TreeNode treeNode5 = new System.Windows.Forms.TreeNode("Configuration");
             System.Windows.Forms.TreeNode treeNode6 = new System.Windows.Forms.TreeNode("About");
+            System.Windows.Forms.TreeNode treeNode7 = new System.Windows.Forms.TreeNode("Rename");
+            System.Windows.Forms.TreeNode treeNode8 = new System.Windows.Forms.TreeNode("Database");
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormRenamer));
             this.ssMenu = new System.Windows.Forms.StatusStrip();
             this.stripStatusVersion = new System.Windows.Forms.ToolStripStatusLabel();
@@ -274,11 +276,19 @@ namespace GartaTo
             treeNode6.ImageIndex = 7;
             treeNode6.Name = "nodeAbout";
             treeNode6.Text = "About";
+            treeNode7.ImageIndex = 3;
+            treeNode7.Name = "nodeRename";
+            treeNode7.Text = "Rename";
+            treeNode8.ImageIndex = 1;
+            treeNode8.Name = "nodeDB";
+            treeNode8.Text = "Database";
             this.treeViewMenu.Nodes.AddRange(new System.Windows.Forms.TreeNode[] {
             treeNode1,
             treeNode2,
+            treeNode7,
             treeNode3,
             treeNode4,
+            treeNode8,
             treeNode5,
             treeNode6});
             this.treeViewMenu.SelectedImageIndex = 0;

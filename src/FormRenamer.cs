@@ -1769,9 +1769,9 @@ namespace GartaTo
             doInfo.folder   = txtSCFolderArsip.Text;
 
             var folder      = new DirectoryInfo(iniApp.GetEntryValue("Application", "FOLDER SCAN"));
-            // GetFiles does not guarantee any particular order, and page order in the PDF follows
-            // this array.
-            FileInfo[] files= folder.GetFiles("*.jpg");
+            // GetFiles does not guarantee any particular order, so the pages are taken in name
+            // order, which is scan order. Page order in the PDF follows this array.
+            FileInfo[] files= folder.GetFiles("*.jpg").OrderBy(f => f.Name).ToArray();
 
             try
             {
@@ -2104,7 +2104,7 @@ namespace GartaTo
 
                     ReportPDF report = new ReportPDF();
 
-                    string[] fullPath = pdf.Split('\\');
+                    string[] fullPath = pdf.Split(Path.DirectorySeparatorChar);
                     int fullPathLength = fullPath.Length;
 
                     // Only the part before the first '.' is parsed, so a dot inside the name cuts
@@ -2277,7 +2277,7 @@ namespace GartaTo
 
                     book.Close(Type.Missing, Type.Missing, Type.Missing);
 
-                    WriteStatus("Excel report is saved to " + tabelRekapFull + ".xlsx");
+                    WriteStatus("Excel report is saved to " + tabelRekapFull);
                 }
                 else
                 {
@@ -2337,10 +2337,10 @@ namespace GartaTo
                 {
                     WriteStatus("Copy file " );
 
-                    // Splitting on both '\' and '.' expects ...\company\date\doNo.pdf. The last
-                    // four tokens are then company, date, doNo and "pdf". A dot anywhere in a
-                    // folder name shifts these tokens.
-                    string[] fileData = pdf.Split('\\','.');
+                    // Splitting on both the path separator and '.' expects ...\company\date\doNo.pdf.
+                    // The last four tokens are then company, date, doNo and "pdf". A dot anywhere in
+                    // a folder name shifts these tokens.
+                    string[] fileData = pdf.Split(Path.DirectorySeparatorChar,'.');
 
                     int fileSplitDataTotal = fileData.Length;
 
@@ -2404,7 +2404,7 @@ namespace GartaTo
                 {
                     WriteStatus("Checking file " + pdf );
 
-                    string[] fileData = pdf.Split('\\', '.');
+                    string[] fileData = pdf.Split(Path.DirectorySeparatorChar, '.');
 
                     int totalData = fileData.Length;
 
@@ -2497,7 +2497,7 @@ namespace GartaTo
             dgvNFFile.Rows.Clear();
             foreach (FileInfo file in files)
             {
-                string[] folderFile = file.DirectoryName.Split('\\');
+                string[] folderFile = file.DirectoryName.Split(Path.DirectorySeparatorChar);
                 // Column 0 holds the file's immediate folder name and column 1 the file name.
                 // btnNFRename_Click rebuilds the source path from both.
                 dgvNFFile.Rows.Add(folderFile[folderFile.Length - 1], file.Name);
