@@ -21,5 +21,14 @@ namespace GartaTo.Tests
             // The licence check stops Load before the settings reach the grid.
             Assert.Equal(0, Control<DataGridView>("dgvConfig").Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
         }
+
+        [Fact]
+        public void EveryTabHasAMenuNode()
+        {
+            string[] nodes = Control<TreeView>("treeViewMenu").Nodes.Cast<TreeNode>().Select(n => n.Name.Substring(4)).ToArray();
+            string[] tabs = Control<TabControl>("tcProcess").TabPages.Cast<TabPage>().Select(t => t.Name.Substring(2)).ToArray();
+
+            Assert.Equal(tabs.OrderBy(t => t), nodes.OrderBy(n => n));
+        }
     }
 }
