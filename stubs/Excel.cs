@@ -61,6 +61,9 @@ namespace Microsoft.Office.Interop.Excel
         public Range Range;
         public Range Columns;
 
+        /// <summary>
+        /// Cells, Range and Columns all index the whole sheet; the range they hold is not used.
+        /// </summary>
         internal Worksheet(IXLWorksheet sheet)
         {
             Cells = Range = Columns = new Range(sheet, sheet.Range(1, 1, 1, 1));
@@ -106,6 +109,9 @@ namespace Microsoft.Office.Interop.Excel
             get { return new Font(range); }
         }
 
+        /// <summary>
+        /// Right is the one alignment the report sets, and the only member of XlHAlign here.
+        /// </summary>
         public XlHAlign HorizontalAlignment
         {
             set { range.Style.Alignment.Horizontal = XLAlignmentHorizontalValues.Right; }
