@@ -483,17 +483,19 @@ namespace GartaTo
         private string XLS_GetSheetName(string fullPathToExcel, string connString)
         {
             string sheetName;
-            OleDbConnection objConn = new OleDbConnection(connString);
-            objConn.Open();
-            // Takes the first table the provider lists as the sheet to read. A workbook with no
-            // tables throws.
-            DataTable dt = objConn.GetOleDbSchemaTable(OleDbSchemaGuid.Tables, null);
-            if (dt == null || dt.Rows.Count < 1)
+            using (OleDbConnection objConn = new OleDbConnection(connString))
             {
-                throw new Exception("Error - Could not determine the name of the first worksheet.");
+                objConn.Open();
+                // Takes the first table the provider lists as the sheet to read. A workbook with no
+                // tables throws.
+                DataTable dt = objConn.GetOleDbSchemaTable(OleDbSchemaGuid.Tables, null);
+                if (dt == null || dt.Rows.Count < 1)
+                {
+                    throw new Exception("Error - Could not determine the name of the first worksheet.");
+                }
+                sheetName = dt.Rows[0]["TABLE_NAME"].ToString();
+                objConn.Close();
             }
-            sheetName = dt.Rows[0]["TABLE_NAME"].ToString();
-            objConn.Close();
             return sheetName;
         }
 
@@ -639,7 +641,7 @@ namespace GartaTo
                 List<DbMaster> dbUpdateList     = new List<DbMaster>();
 
                 dbUiList = DB_GetDBListFromUI();
-                DB_GetDBListFromFile();
+                DB_GetDBListFromFile(false);
 
                 // Walks the rows from the database file. Grid values replace a file row when
                 // invoice numbers match, and grid rows with no matching invoice number are not
@@ -748,7 +750,7 @@ namespace GartaTo
             return dbUpdateList;
         }
 
-        private void DB_GetDBListFromFile()
+        private void DB_GetDBListFromFile(bool search = true)
         {
             dbList.Clear();
             string dbFileLocation = DB_GetDBFileLocation();
@@ -782,7 +784,7 @@ namespace GartaTo
 
             //search data
             String searchText = txtDBSearch.Text.ToLower().Trim();
-            if (searchText.Length > 0)
+            if (search && searchText.Length > 0)
             {
                 // The search text is lowercased. Customer PO and name are lowercased before
                 // matching, while invoice, order and FP numbers are matched as stored.
@@ -1024,9 +1026,9 @@ namespace GartaTo
                         string[] doNoTemp   = doNoData.Split(' ');
 
                         // The delivery cell is split on spaces: the second token is the company,
-                        // and the DO number joins the fourth and fifth. Shorter cells leave
-                        // company and doNo null.
-                        if (doNoTemp.Count() > 3)
+                        // and the DO number joins the fourth and fifth. Cells of fewer than five
+                        // tokens leave company and doNo null.
+                        if (doNoTemp.Count() > 4)
                         {
                             xlMasterRow.company     = doNoTemp[1];
                             xlMasterRow.doNo        = doNoTemp[3] + doNoTemp[4];
@@ -1848,6 +1850,7 @@ namespace GartaTo
 
             // The page count drives the slide timer in timerSCShowPDF_Tick.
             sc_TotalPagePdf = pdfReader.NumberOfPages;
+            pdfReader.Dispose();
 
             string runMode = iniApp.GetEntryValue("Application", "RUN MODE").ToUpper();
             // Upper-cased here, so any casing of LIGHT disables the slide show.
@@ -2276,6 +2279,7 @@ namespace GartaTo
                         Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
 
                     book.Close(Type.Missing, Type.Missing, Type.Missing);
+                    app.Quit();
 
                     WriteStatus("Excel report is saved to " + tabelRekapFull);
                 }

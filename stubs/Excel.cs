@@ -13,7 +13,23 @@ namespace Microsoft.Office.Interop.Excel
 
     public class Application
     {
+        /// <summary>
+        /// How many of these Excel applications are started and not yet quit, as Excel processes
+        /// would be.
+        /// </summary>
+        public static int Running;
+
         public Workbooks Workbooks = new Workbooks();
+
+        public Application()
+        {
+            Running++;
+        }
+
+        public void Quit()
+        {
+            Running--;
+        }
 
         public object ActiveSheet
         {

@@ -103,7 +103,7 @@ namespace GartaTo.Tests
         }
 
         [Fact]
-        public void DatabaseRefreshShowsTheInvoicesThatMatchTheSearch()
+        public void DatabaseShowsTheInvoicesThatMatchTheSearchAndSavesToTheWholeFile()
         {
             Write("invoice.db",
                 "INV001|2024-03-05|SO|SO1|FP1|2400123|C01|PT ALPHA|PO1|1000|2024-03-05|2024-03-06||||\n" +
@@ -117,6 +117,13 @@ namespace GartaTo.Tests
             Control<TextBox>("txtDBSearch").Text = "Beta";
             Click("btnDBRefresh_Click");
             Assert.Equal("INV002", GridRows("dgvDB", 1).Single()[0]);
+
+            // Saving while the search shows one row keeps the other rows of the file.
+            Control<DataGridView>("dgvDB").Rows[0].Cells[8].Value = "po2b";
+            Click("btnDBSave_Click");
+            string[] saved = File.ReadAllLines(Path.Combine(Work, "invoice.db"));
+            Assert.Equal(new[] { "INV001", "INV002" }, saved.Select(line => line.Split('|')[0]));
+            Assert.Equal("PO2B", saved[1].Split('|')[8]);
         }
     }
 }

@@ -70,6 +70,20 @@ namespace GartaTo.Tests
         }
 
         [Fact]
+        public void ImportGoesOnPastADeliveryCellOfFourWords()
+        {
+            Write("master.db", "");
+            Control<TextBox>("txtDBExcel").Text = WriteMasterWorkbook(
+                new object[] { 1, "PT GAMMA", "SJ CMP1-BR-PTR / 2400126" },
+                new object[] { 2, "PT ALPHA", "SJ CMP1-BR-PTR / 24 00123" });
+
+            Click("btnMasterImport_Click");
+
+            Assert.DoesNotContain("ERROR", Status);
+            Assert.Contains("CMP1-BR-PTR|2400123|PT ALPHA|", File.ReadAllLines(Path.Combine(Work, "master.db")));
+        }
+
+        [Fact]
         public void TotalValueSumsOnlyTheTotalRows()
         {
             Control<TextBox>("txtDBExcel").Text = WriteMasterWorkbook(
@@ -97,7 +111,9 @@ namespace GartaTo.Tests
             grid.Rows.Add("CMP2-BR-PRTM", "2400002", "PT BETA", "2024-03-06", "1", "2024-03-07");
             grid.Rows.Add("CMP1-BR-PTR", "2400009", "PT ALPHA", "2024-03-05", "3", "2024-03-07");
             grid.Rows.Add("CMP1-BR-PTR", "2400001", "NOT FOUND", "2024-03-04", "2", "2024-03-07");
+            int excelRunning = Microsoft.Office.Interop.Excel.Application.Running;
             Click("btnRPTExcel_Click");
+            Assert.Equal(excelRunning, Microsoft.Office.Interop.Excel.Application.Running);
 
             string report = Directory.GetFiles(folder.Text).Single();
             Assert.Matches(@"Report \d{4} \d{4} \d{6}\.xlsx$", report);
