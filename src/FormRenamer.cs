@@ -876,7 +876,7 @@ namespace GartaTo
 
         #region Tab Import from Excel
 
-        #region Tab Magistrate
+        #region Master Import
         private void btnMasterImport_Click(object sender, EventArgs e)
         {
             try
