@@ -10,11 +10,7 @@ namespace GartaTo
         /// </summary>
         public int SetPositionHorizontalCenter(int componentWidth, int parentWidth)
         {
-            int x = 0;
-
-            x = (parentWidth - componentWidth) / 2;
-
-            return x;
+            return (parentWidth - componentWidth) / 2;
         }
 
         public int SetPositionVerticalCenter(int componentHeigth, int parentHeigth)
@@ -27,13 +23,8 @@ namespace GartaTo
         /// </summary>
         public int SetPositionVerticalCenter(int componentHeigth, int parentHeigth, int topReduction)
         {
-            int x = 0;
-
             // If the control is taller than its parent, the result is negative.
-            x = (parentHeigth - componentHeigth) / 2;
-            x = x - topReduction;
-
-            return x;
+            return (parentHeigth - componentHeigth) / 2 - topReduction;
         }
 
         public int SetResizeWidth(int componentLeft, int parentWidth)
@@ -45,13 +36,9 @@ namespace GartaTo
         /// </summary>
         public int SetResizeWidth(int componentLeft, int parentWidth, int widthReduction)
         {
-            int x = 0;
-
             // The result can be zero or negative when the margins and reduction exceed the parent
             // width.
-            x = (parentWidth - 2 * componentLeft) - widthReduction;
-
-            return x;
+            return (parentWidth - 2 * componentLeft) - widthReduction;
         }
 
         public int SetResizeHeigth(int componentTop, int parentHeigth)
@@ -64,11 +51,7 @@ namespace GartaTo
         /// </summary>
         public int SetResizeHeigth(int componentTop, int parentHeigth, int heigthReduction)
         {
-            int x = 0;
-
-            x = (parentHeigth - 2 * componentTop) - heigthReduction;
-
-            return x;
+            return (parentHeigth - 2 * componentTop) - heigthReduction;
         }
     }
 }
