@@ -383,7 +383,7 @@ namespace GartaTo
                 sum += Convert.ToInt32(letterValue * exponent);
             }
 
-            return (sum);
+            return sum;
         }
 
         private int GetCharValue(string letter)
@@ -476,7 +476,7 @@ namespace GartaTo
                     break;
             }
 
-            return (charValue);
+            return charValue;
         }
 
 
@@ -636,11 +636,9 @@ namespace GartaTo
             {
                 WriteStatus("Mulai memperbaharui database...");
 
-                List<DbMaster> dbUiList         = new List<DbMaster>();
-                List<DbMaster> dbFileList       = new List<DbMaster>();
+                List<DbMaster> dbUiList         = DB_GetDBListFromUI();
                 List<DbMaster> dbUpdateList     = new List<DbMaster>();
 
-                dbUiList = DB_GetDBListFromUI();
                 DB_GetDBListFromFile(false);
 
                 // Walks the rows from the database file. Grid values replace a file row when
@@ -857,9 +855,7 @@ namespace GartaTo
         {
             string dbFileFolder = CFG_GetConfigValue("Application", "MASTER DB FOLDER");
             string dbFileName = CFG_GetConfigValue("Application", "MASTER DB FILE");
-            string dbFileLoc = Path.Combine(dbFileFolder, dbFileName);
-
-            return dbFileLoc;
+            return Path.Combine(dbFileFolder, dbFileName);
         }
 
         private DateTime DB_GetDateFromDb(string dateFromDb, string format)
@@ -867,7 +863,7 @@ namespace GartaTo
             DateTime dtRtn = DateTime.MinValue;
             // On failure TryParseExact leaves the result as DateTime.MinValue, which callers treat
             // as "no date".
-            bool isSuccess = DateTime.TryParseExact(dateFromDb, format, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out dtRtn);
+            DateTime.TryParseExact(dateFromDb, format, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out dtRtn);
 
             return dtRtn;
         }
@@ -1007,8 +1003,8 @@ namespace GartaTo
             int readRow     = readStart;
 
             // Column letters are 1-based and DataRow indexes are 0-based, so "H" gives index 7.
-            int deliveryNoCol   = XLS_ChangeColLetterToColNumber(txtDBDeliveryNo.Text.ToString()) - 1;
-            int custNameCol     = XLS_ChangeColLetterToColNumber(txtDBCustName.Text.ToString()) - 1;
+            int deliveryNoCol   = XLS_ChangeColLetterToColNumber(txtDBDeliveryNo.Text) - 1;
+            int custNameCol     = XLS_ChangeColLetterToColNumber(txtDBCustName.Text) - 1;
             int startColumn     = XLS_ChangeColLetterToColNumber("A") - 1;
 
             // The counter starts at readStart for the first data row, so the window admits at most
@@ -1087,9 +1083,7 @@ namespace GartaTo
             {
                 foreach (DBDO dbRow in dbMasterList)
                 {
-                    string data = string.Empty;
-
-                    data = dbRow.company + "|";
+                    string data = dbRow.company + "|";
                     data = data + dbRow.doNo + "|";
                     // Each line ends with "|". IMP_GetMasterListFromDB reads only the first three
                     // fields, so the trailing empty field is ignored.
@@ -1109,8 +1103,7 @@ namespace GartaTo
             {
                 foreach (DbMaster dbRow in dbList)
                 {
-                    string dataOut = string.Empty;
-                    dataOut         = dbRow.invoiceNo + "|";
+                    string dataOut  = dbRow.invoiceNo + "|";
                     dataOut         = dataOut + dbRow.invoiceDate.ToString("yyyy-MM-dd") + "|";
                     dataOut         = dataOut + dbRow.soType.ToUpper() + "|";
                     dataOut         = dataOut + dbRow.soNo + "|";
@@ -1165,9 +1158,9 @@ namespace GartaTo
             int readEnd = int.Parse(txtDBEnd.Text);
             int readRow = readStart;
 
-            int deliveryNoCol = XLS_ChangeColLetterToColNumber(txtDBDeliveryNo.Text.ToString()) - 1;
+            int deliveryNoCol = XLS_ChangeColLetterToColNumber(txtDBDeliveryNo.Text) - 1;
 
-            int totalRowCol = XLS_ChangeColLetterToColNumber(txtDBValue.Text.ToString()) - 1;
+            int totalRowCol = XLS_ChangeColLetterToColNumber(txtDBValue.Text) - 1;
 
             foreach (DataRow dataRow in xlsTable.Rows)
             {
@@ -1222,8 +1215,7 @@ namespace GartaTo
             try
             {
                 stripStatusProcess.Text = "Save";
-                List<Config> configList = new List<Config>();
-                configList = CFG_GetConfigListFromUI();
+                List<Config> configList = CFG_GetConfigListFromUI();
 
                 CFG_SaveConfigToIniFiles(configList);
                 // Reloading rebuilds configList from the files, so later lookups see what was
@@ -1299,9 +1291,7 @@ namespace GartaTo
             configList.Add(CFG_GetConfig("Application Folder", appFolder, "Build In"));
             configList.Add(CFG_GetConfig("Application Config File", appFolder + @"\app.ini", "Build In"));
 
-            string rawSection = string.Empty;
-
-            rawSection = "Application";
+            string rawSection = "Application";
             string[] appEntryList = iniApp.GetEntryNames(rawSection);
             foreach (string entry in appEntryList)
             {
@@ -1349,8 +1339,7 @@ namespace GartaTo
 
         private Config CFG_GetConfig(string section, string value, string file)
         {
-            Config configRow = CFG_GetConfig(section, string.Empty, value, file);
-            return configRow;
+            return CFG_GetConfig(section, string.Empty, value, file);
         }
 
         private Config CFG_GetConfig(string section, string key, string value, string file)
@@ -1859,12 +1848,11 @@ namespace GartaTo
 
         private void SC_CreatePDFHO(string fullPdfName)
         {
-            String folderHO = string.Empty;
             String folderHOName = listSCOperator.Text;
             String folderHOYear = dtpSCDate.Value.ToString("yyyy");
             String folderHOMonth = dtpSCDate.Value.ToString("MM");
             // Head-office copies go to HO\operator\yyyy\MM, all taken from the scan date picker.
-            folderHO = Path.Combine(txtSCFolderHO.Text, folderHOName, folderHOYear, folderHOMonth);
+            String folderHO = Path.Combine(txtSCFolderHO.Text, folderHOName, folderHOYear, folderHOMonth);
 
             Directory.CreateDirectory(folderHO);
 
@@ -1985,7 +1973,6 @@ namespace GartaTo
                 }
                 else
                 {
-                    String logCaption = " --> choose not to delete.";
                     WriteStatus(" --> choose not to delete.", false);
                     throw new Exception("Cancel to create PDF. File already exist. Operation stopped!");
                 }
