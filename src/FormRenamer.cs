@@ -1147,7 +1147,7 @@ namespace GartaTo
         {
             WriteStatus(true, "Getting data from Excel... ");
 
-            List<string> xlMasterList = new List<string>();
+            List<string> xlTotalList = new List<string>();
             string strExcelPath = txtDBExcel.Text;
             string connString = $"Provider=Microsoft.ACE.OLEDB.12.0;Data Source={strExcelPath};Extended Properties='Excel 12.0;HDR=yes'";
             string xlsSheetName = XLS_GetSheetName(strExcelPath, connString);
@@ -1172,7 +1172,7 @@ namespace GartaTo
                         (dataRow[totalRowCol].ToString().Trim().Length > 0))
                     {
                         string totalRowData = dataRow[totalRowCol].ToString().Trim();
-                        xlMasterList.Add(totalRowData);
+                        xlTotalList.Add(totalRowData);
                     }
                 }
 
@@ -1182,7 +1182,7 @@ namespace GartaTo
             //Count total value
             long valRpResult = 0;
 
-            foreach (var value in xlMasterList)
+            foreach (var value in xlTotalList)
             {
                 // Drops the last three characters before removing thousands separators.
                 // "1,234,567.00" becomes "1234567". Values shorter than three characters throw.
