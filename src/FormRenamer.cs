@@ -1383,11 +1383,11 @@ namespace GartaTo
         {
             try
             {
-                FolderBrowserDialog folderBrowserDialog3 = new FolderBrowserDialog();
-                DialogResult result = folderBrowserDialog3.ShowDialog();
+                FolderBrowserDialog folderBrowserDialog = new FolderBrowserDialog();
+                DialogResult result = folderBrowserDialog.ShowDialog();
                 if (result == DialogResult.OK)
                 {
-                    txtSCFolderArsip.Text = folderBrowserDialog3.SelectedPath;
+                    txtSCFolderArsip.Text = folderBrowserDialog.SelectedPath;
                     // The folder is saved first and the scanner is then fully reinitialised.
                     iniApp.WriteValue("Application", "FOLDER ARSIP", txtSCFolderArsip.Text);
                     SC_ScannerInitiation();
@@ -1403,11 +1403,11 @@ namespace GartaTo
         {
             try
             {
-                FolderBrowserDialog folderBrowserDialog3 = new FolderBrowserDialog();
-                DialogResult result = folderBrowserDialog3.ShowDialog();
+                FolderBrowserDialog folderBrowserDialog = new FolderBrowserDialog();
+                DialogResult result = folderBrowserDialog.ShowDialog();
                 if (result == DialogResult.OK)
                 {
-                    txtSCFolderHO.Text = folderBrowserDialog3.SelectedPath;
+                    txtSCFolderHO.Text = folderBrowserDialog.SelectedPath;
                     iniApp.WriteValue("Application", "FOLDER HO", txtSCFolderHO.Text);
                     SC_ScannerInitiation();
                 }
@@ -2053,11 +2053,11 @@ namespace GartaTo
         {
             try
             {
-                FolderBrowserDialog folderBrowserDialog2 = new FolderBrowserDialog();
-                DialogResult result = folderBrowserDialog2.ShowDialog();
+                FolderBrowserDialog folderBrowserDialog = new FolderBrowserDialog();
+                DialogResult result = folderBrowserDialog.ShowDialog();
                 if (result == DialogResult.OK)
                 {
-                    txtRPTFolder.Text = folderBrowserDialog2.SelectedPath;
+                    txtRPTFolder.Text = folderBrowserDialog.SelectedPath;
                     iniApp.WriteValue("Application", "FOLDER FOR REPORT", txtRPTFolder.Text);
                 }
             }
@@ -2461,11 +2461,11 @@ namespace GartaTo
         {
             try
             {
-                FolderBrowserDialog folderBrowserDialog3 = new FolderBrowserDialog();
-                DialogResult result = folderBrowserDialog3.ShowDialog();
+                FolderBrowserDialog folderBrowserDialog = new FolderBrowserDialog();
+                DialogResult result = folderBrowserDialog.ShowDialog();
                 if (result == DialogResult.OK)
                 {
-                    txtNFFolder.Text = folderBrowserDialog3.SelectedPath;
+                    txtNFFolder.Text = folderBrowserDialog.SelectedPath;
                     iniApp.WriteValue("Application", "NOT FOUND FOLDER", txtNFFolder.Text);
                     NF_LoadNotFoundFiles();
                 }
